@@ -10,8 +10,8 @@ namespace Alteza
     public class frmUdstyr : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Nothing in this file reads or writes these fields; they only hold the equipment form's
-        /// layout.
+        /// Only the navigation buttons and Luk have click handlers; the other fields only hold the
+        /// equipment form's layout.
         /// </summary>
         private System.Windows.Forms.GroupBox grb_udstyr;
         private System.Windows.Forms.Label lbl_nedlagt;
@@ -158,6 +158,7 @@ namespace Alteza
             this.btn_luk.TabIndex = 28;
             this.btn_luk.Text = "Luk";
             this.btn_luk.UseVisualStyleBackColor = true;
+            this.btn_luk.Click += new System.EventHandler(this.btn_luk_Click);
             // 
             // btn_soeg
             // 
@@ -285,6 +286,7 @@ namespace Alteza
             this.btn_varer.TabIndex = 3;
             this.btn_varer.Text = "Varer";
             this.btn_varer.UseVisualStyleBackColor = true;
+            this.btn_varer.Click += new System.EventHandler(this.btn_varer_Click);
             // 
             // btn_ophold
             // 
@@ -294,6 +296,7 @@ namespace Alteza
             this.btn_ophold.TabIndex = 2;
             this.btn_ophold.Text = "Ophold";
             this.btn_ophold.UseVisualStyleBackColor = true;
+            this.btn_ophold.Click += new System.EventHandler(this.btn_ophold_Click);
             // 
             // btn_gaester
             // 
@@ -313,6 +316,7 @@ namespace Alteza
             this.btn_vaerelse.TabIndex = 0;
             this.btn_vaerelse.Text = "Værelse";
             this.btn_vaerelse.UseVisualStyleBackColor = true;
+            this.btn_vaerelse.Click += new System.EventHandler(this.btn_vaerelse_Click);
             // 
             // frmUdstyr
             // 
@@ -350,11 +354,35 @@ namespace Alteza
         }
 
         /// <summary>
-        /// The Gæster button is the only navigation button with a Click handler, and that handler
-        /// does nothing.
+        /// Each navigation button opens a new window of its kind with Show, as in frmOphold.
         /// </summary>
         private void btn_gaester_Click(object sender, System.EventArgs e)
         {
+            frmGaester f = new frmGaester();
+            f.Show();
+        }
+
+        private void btn_ophold_Click(object sender, System.EventArgs e)
+        {
+            frmOphold f = new frmOphold();
+            f.Show();
+        }
+
+        private void btn_varer_Click(object sender, System.EventArgs e)
+        {
+            frmVarer f = new frmVarer();
+            f.Show();
+        }
+
+        private void btn_vaerelse_Click(object sender, System.EventArgs e)
+        {
+            frmVaerelser f = new frmVaerelser();
+            f.Show();
+        }
+
+        private void btn_luk_Click(object sender, System.EventArgs e)
+        {
+            this.Close();
         }
     }
 }

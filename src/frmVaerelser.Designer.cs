@@ -230,6 +230,7 @@ namespace Alteza
             this.butVarer.TabIndex = 3;
             this.butVarer.Text = "Varer";
             this.butVarer.UseVisualStyleBackColor = true;
+            this.butVarer.Click += new System.EventHandler(this.btnVarer_Click);
             // 
             // butUdstyr
             // 
@@ -239,6 +240,7 @@ namespace Alteza
             this.butUdstyr.TabIndex = 2;
             this.butUdstyr.Text = "Udstyr";
             this.butUdstyr.UseVisualStyleBackColor = true;
+            this.butUdstyr.Click += new System.EventHandler(this.btnUdstyr_Click);
             // 
             // butOphold
             // 
@@ -248,6 +250,7 @@ namespace Alteza
             this.butOphold.TabIndex = 1;
             this.butOphold.Text = "Ophold";
             this.butOphold.UseVisualStyleBackColor = true;
+            this.butOphold.Click += new System.EventHandler(this.btnOphold_Click);
             // 
             // butGæster
             // 
@@ -257,6 +260,7 @@ namespace Alteza
             this.butGæster.TabIndex = 0;
             this.butGæster.Text = "Gæster";
             this.butGæster.UseVisualStyleBackColor = true;
+            this.butGæster.Click += new System.EventHandler(this.btnGaester_Click);
             // 
             // frmVaerelser
             // 

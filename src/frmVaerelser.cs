@@ -51,10 +51,26 @@ namespace Alteza
 
         private void btnOphold_Click(object sender, EventArgs e)
         {
+            frmOphold f = new frmOphold();
+            f.Show();
         }
 
         private void btnGaester_Click(object sender, EventArgs e)
         {
+            frmGaester f = new frmGaester();
+            f.Show();
+        }
+
+        private void btnUdstyr_Click(object sender, EventArgs e)
+        {
+            frmUdstyr f = new frmUdstyr();
+            f.Show();
+        }
+
+        private void btnVarer_Click(object sender, EventArgs e)
+        {
+            frmVarer f = new frmVarer();
+            f.Show();
         }
 
         /// <summary>
