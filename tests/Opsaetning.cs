@@ -37,33 +37,12 @@ namespace Alteza.Tests
         /// </summary>
         public static Form Klik(Form form, string knap, Type vindue)
         {
-            int antal = Antal(vindue);
+            int antal = Application.OpenForms.Count;
             ((Button)form.Controls.Find(knap, true)[0]).PerformClick();
-            Assert.AreEqual(antal + 1, Antal(vindue), knap);
-            Form åbnet = null;
-            foreach (Form f in Application.OpenForms)
-            {
-                if (f.GetType() == vindue)
-                {
-                    åbnet = f;
-                }
-            }
-
+            Assert.AreEqual(antal + 1, Application.OpenForms.Count, knap);
+            Form åbnet = Application.OpenForms[antal];
+            Assert.AreEqual(vindue, åbnet.GetType(), knap);
             return åbnet;
-        }
-
-        private static int Antal(Type vindue)
-        {
-            int antal = 0;
-            foreach (Form f in Application.OpenForms)
-            {
-                if (f.GetType() == vindue)
-                {
-                    antal++;
-                }
-            }
-
-            return antal;
         }
 
         public static frmHotel Hovedmenu()
