@@ -49,22 +49,22 @@ namespace Alteza
         }
 
         /// <summary>
-        /// Any failure, not only a missing file, ends in the message and an empty list, so corrupt
-        /// data is dropped without notice.
+        /// A missing file ends in the message and an empty list; a file that can't be read throws,
+        /// so it is not saved over.
         /// </summary>
         static private void LoadVarer()
         {
             try
             {
-                // The path is relative to the working directory. The stream is not closed if
-                // Deserialize throws.
-                FileStream stream = new FileStream(VARER, FileMode.Open);
-                BinaryFormatter formatter = new BinaryFormatter();
-                formatter.Binder = new VareBinder();
-                varer = (Vareliste)formatter.Deserialize(stream);
-                stream.Close();
+                // The path is relative to the working directory
+                using (FileStream stream = new FileStream(VARER, FileMode.Open))
+                {
+                    BinaryFormatter formatter = new BinaryFormatter();
+                    formatter.Binder = new VareBinder();
+                    varer = (Vareliste)formatter.Deserialize(stream);
+                }
             }
-            catch
+            catch (FileNotFoundException)
             {
                 MessageBox.Show(VARER + " eksisterer ikke");
                 varer = new Vareliste();
@@ -77,10 +77,11 @@ namespace Alteza
         /// </summary>
         static public void SaveVarer()
         {
-            FileStream stream = new FileStream(VARER, FileMode.Create);
-            BinaryFormatter formatter = new BinaryFormatter();
-            formatter.Serialize(stream, varer);
-            stream.Close();
+            using (FileStream stream = new FileStream(VARER, FileMode.Create))
+            {
+                BinaryFormatter formatter = new BinaryFormatter();
+                formatter.Serialize(stream, varer);
+            }
         }
 
         

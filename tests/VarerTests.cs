@@ -1,13 +1,17 @@
 namespace Alteza.Tests
 {
     using System.Collections;
+    using System.IO;
     using System.Reflection;
+    using System.Runtime.Serialization;
     using System.Windows.Forms;
     using NUnit.Framework;
 
     [TestFixture]
     public class VarerTests
     {
+        private static readonly FieldInfo IndlæsteVarer = typeof(Hotel).GetField("varer", BindingFlags.NonPublic | BindingFlags.Static);
+
         private Form varer;
 
         [SetUp]
@@ -49,7 +53,7 @@ namespace Alteza.Tests
             Assert.AreEqual(1, ((ListView)this.Felt("lstSalg")).Items.Count);
 
             // Læser varer1.bin igen, som ved en ny start af programmet
-            typeof(Hotel).GetField("varer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            IndlæsteVarer.SetValue(null, null);
             Vare vare = Hotel.Varer.FindVareNr(varenr);
             Assert.AreEqual("Kaffe", vare.Betegnelse);
             Assert.AreEqual(2, vare.Antal);
@@ -79,6 +83,24 @@ namespace Alteza.Tests
             ListView liste = (ListView)this.Felt("lstVarer");
             Assert.AreEqual(1, liste.Items.Count);
             Assert.AreEqual(varenr, liste.Items[0].Text);
+        }
+
+        [Test, Timeout(20000)]
+        public void EnFilDerIkkeKanLæsesGiverFejlOgIngenTomListe()
+        {
+            object liste = IndlæsteVarer.GetValue(null);
+            byte[] indhold = File.ReadAllBytes("varer1.bin");
+            File.WriteAllText("varer1.bin", "ikke en vareliste");
+            IndlæsteVarer.SetValue(null, null);
+            try
+            {
+                Assert.Throws<SerializationException>(delegate { Hotel.Varer.MaxNr(); });
+            }
+            finally
+            {
+                File.WriteAllBytes("varer1.bin", indhold);
+                IndlæsteVarer.SetValue(null, liste);
+            }
         }
 
         [Test]
