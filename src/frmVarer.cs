@@ -17,9 +17,20 @@ namespace Alteza
             this.InitializeComponent();
         }
 
+        /// <summary>
+        /// Lukker vinduet med en besked, når varer1.bin ikke kan læses
+        /// </summary>
         private void frmVarer_Load(object sender, EventArgs e)
         {
-            this.VisVarer(Hotel.Varer.AlleVarer());
+            try
+            {
+                this.VisVarer(Hotel.Varer.AlleVarer());
+            }
+            catch (Exception fejl)
+            {
+                MessageBox.Show("Varerne kan ikke læses: " + fejl.Message);
+                this.Close();
+            }
         }
 
         /// <summary>
