@@ -43,14 +43,14 @@ namespace Alteza
         /// <summary>
         /// Initializes a new instance of the <see cref="Varesalg"/> class
         /// </summary>
-        /// <param name="a">Amount op items being sold int type</param>
-        /// <param name="p">Pricesing of item float type</param>
-        /// <param name="d">Date for when item is sold DateTime type</param>
-        public Varesalg(int a, float p, DateTime d)
+        /// <param name="antal">Amount op items being sold int type</param>
+        /// <param name="pris">Pricesing of item float type</param>
+        /// <param name="dato">Date for when item is sold DateTime type</param>
+        public Varesalg(int antal, float pris, DateTime dato)
         {
-            this.antal = a;
-            this.pris = p;
-            this.dato = d;
+            this.antal = antal;
+            this.pris = pris;
+            this.dato = dato;
         }
     }
 }
