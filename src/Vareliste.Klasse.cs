@@ -69,13 +69,13 @@ namespace Alteza
         {
             ArrayList retur = new ArrayList();
 
-            string fundet = teksten.Trim().ToLower();
+            string søgt = teksten.Trim().ToLower();
 
             foreach (Vare v in vareliste)
             {
-                string søgt = v.Betegnelse.Trim().ToLower();
+                string betegnelse = v.Betegnelse.Trim().ToLower();
 
-                if (søgt.IndexOf(fundet) >= 0)
+                if (betegnelse.IndexOf(søgt) >= 0)
                     retur.Add(v);
             }
 
